@@ -31,7 +31,7 @@ public class InteropTests
             type == typeof(bool) ? true
             : type == typeof(string) ? "dict" + i
             : type.IsEnum ? Enum.ToObject(type, i + 1)
-            : (object)(i + 1);
+            : i + 1;
         for (int i = 0; i < properties.Length; i++)
         {
             properties[i].SetValue(spelling, Value(properties[i].PropertyType, i));
